@@ -1,0 +1,42 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using UnityEditor;
+using UnityEngine;
+
+public class ToolBoxUpdater : EditorWindow
+{
+	void OnEnable()
+	{
+        Unity.EditorCoroutines.Editor.EditorCoroutineUtility.StartCoroutineOwnerless(DownloadUpdate());
+	}
+    IEnumerator DownloadUpdate()
+    {
+        string theItem = "BelrerelToolbox.dll";
+
+        string theResultFilePath = "http://toolbox-updates.example/Unity/ToolboxUpdate/getversion.php";
+        WWW getFileName = new WWW(theResultFilePath);
+        yield return getFileName;
+
+        string theDLLfile = "http://toolbox-updates.example/Unity/ToolboxUpdate/" + getFileName.text;
+        WWW assetURLWWW = new WWW(theDLLfile);
+        yield return assetURLWWW; 
+
+        if (File.Exists(Application.dataPath + "/Belrerel/Editor/" + theItem))
+        {        
+            File.Delete(Application.dataPath + "/Belrerel/Editor/" + theItem);
+        }  
+        string writePath = Application.dataPath + "/Belrerel/Editor/" + theItem;
+        while (!assetURLWWW.isDone)
+        {
+            yield return null;
+        }
+        byte[] results = assetURLWWW.bytes;
+        File.WriteAllBytes(writePath, results);
+        if(EditorUtility.DisplayDialog("Belrerel Toolbox Updated", "Yay!!", "Cool"))
+        {
+            Close();
+        }
+        
+    }
+}
