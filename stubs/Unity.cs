@@ -1,0 +1,34 @@
+// Stand-in for the Unity editor: just what src/ calls.
+using System.Collections;
+using System.Reflection;
+
+namespace UnityEngine
+{
+	public static class Application { public static string dataPath => "Assets"; }
+	public class WWW
+	{
+		public byte[] bytes;
+		public WWW(string url) { bytes = new System.Net.Http.HttpClient().GetByteArrayAsync(url).Result; }
+		public string text => System.Text.Encoding.UTF8.GetString(bytes);
+		public bool isDone => bytes != null;
+	}
+}
+namespace UnityEditor
+{
+	public class EditorWindow
+	{
+		public static T GetWindow<T>() where T : EditorWindow, new()
+		{
+			T window = new T();
+			typeof(T).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, null);
+			return window;
+		}
+		public void Close() { }
+	}
+	public static class EditorUtility { public static bool DisplayDialog(string title, string message, string ok) => true; }
+	public class MenuItem : System.Attribute { public MenuItem(string itemName) { } }
+}
+namespace Unity.EditorCoroutines.Editor
+{
+	public static class EditorCoroutineUtility { public static void StartCoroutineOwnerless(IEnumerator routine) { while (routine.MoveNext()) { } } }
+}
