@@ -6,6 +6,11 @@ using UnityEngine;
 
 public class ToolBoxUpdater : EditorWindow
 {
+	[MenuItem("Belrerel/Update Toolbox")]
+	public static void ShowWindow()
+	{
+		GetWindow<ToolBoxUpdater>();
+	}
 	void OnEnable()
 	{
         Unity.EditorCoroutines.Editor.EditorCoroutineUtility.StartCoroutineOwnerless(DownloadUpdate());
