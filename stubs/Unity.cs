@@ -1,7 +1,5 @@
 // Stand-in for the Unity editor: just what src/ calls.
-using System.Collections;
 using System.Reflection;
-
 namespace UnityEngine
 {
 	public static class Application { public static string dataPath => "Assets"; }
@@ -17,18 +15,14 @@ namespace UnityEditor
 {
 	public class EditorWindow
 	{
-		public static T GetWindow<T>() where T : EditorWindow, new()
-		{
-			T window = new T();
-			typeof(T).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, null);
-			return window;
-		}
+		public EditorWindow() => GetType().GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+		public static T GetWindow<T>() where T : EditorWindow, new() => new T();
 		public void Close() { }
 	}
 	public static class EditorUtility { public static bool DisplayDialog(string title, string message, string ok) => true; }
-	public class MenuItem : System.Attribute { public MenuItem(string itemName) { } }
+	public class MenuItem(string itemName) : System.Attribute;
 }
 namespace Unity.EditorCoroutines.Editor
 {
-	public static class EditorCoroutineUtility { public static void StartCoroutineOwnerless(IEnumerator routine) { while (routine.MoveNext()) { } } }
+	public static class EditorCoroutineUtility { public static void StartCoroutineOwnerless(System.Collections.IEnumerator routine) { while (routine.MoveNext()) { } } }
 }
