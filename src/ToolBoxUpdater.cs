@@ -26,6 +26,7 @@ public class ToolBoxUpdater : EditorWindow
         string theDLLfile = "http://toolbox-updates.example/Unity/ToolboxUpdate/" + getFileName.text;
         WWW assetURLWWW = new WWW(theDLLfile);
         yield return assetURLWWW; 
+        if (assetURLWWW.error != null) yield break;
 
         if (File.Exists(Application.dataPath + "/Belrerel/Editor/" + theItem))
         {        

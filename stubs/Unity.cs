@@ -5,10 +5,10 @@ namespace UnityEngine
 	public static class Application { public static string dataPath => "Assets"; }
 	public class WWW
 	{
-		public byte[] bytes;
-		public WWW(string url) { bytes = new System.Net.Http.HttpClient().GetByteArrayAsync(url).Result; }
+		public byte[] bytes = { }; public string error;
+		public WWW(string url) { try { bytes = new System.Net.Http.HttpClient().GetByteArrayAsync(url).Result; } catch (System.Exception e) { error = e.Message; } }
 		public string text => System.Text.Encoding.UTF8.GetString(bytes);
-		public bool isDone => bytes != null;
+		public bool isDone => true;
 	}
 }
 namespace UnityEditor
