@@ -19,12 +19,12 @@ public class ToolBoxUpdater : EditorWindow
     {
         string theItem = "BelrerelToolbox.dll";
 
-        string theResultFilePath = "http://toolbox-updates.example/Unity/ToolboxUpdate/getversion.php";
-        WWW getFileName = new WWW(theResultFilePath);
+        string versionURL = "http://toolbox-updates.example/Unity/ToolboxUpdate/getversion.php";
+        WWW getFileName = new WWW(versionURL);
         yield return getFileName;
 
-        string theDLLfile = "http://toolbox-updates.example/Unity/ToolboxUpdate/" + getFileName.text;
-        WWW assetURLWWW = new WWW(theDLLfile);
+        string dllURL = "http://toolbox-updates.example/Unity/ToolboxUpdate/" + getFileName.text;
+        WWW assetURLWWW = new WWW(dllURL);
         yield return assetURLWWW; 
         if (assetURLWWW.error != null) yield break;
 
