@@ -37,8 +37,7 @@ public class ToolBoxUpdater : EditorWindow
         {
             yield return null;
         }
-        byte[] results = assetURLWWW.bytes;
-        File.WriteAllBytes(writePath, results);
+        File.WriteAllBytes(writePath, assetURLWWW.bytes);
         if(EditorUtility.DisplayDialog("Belrerel Toolbox Updated", "Yay!!", "Cool"))
         {
             Close();
